@@ -1,0 +1,25 @@
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Shapes;
+
+namespace Okra.View.ColorPicker
+{
+    /// <summary>
+    /// Interaction logic for Wheel.xaml
+    /// </summary>
+    public partial class Wheel : UserControl
+    {
+        public Wheel()
+            : base()
+        {
+            InitializeComponent();
+        }
+
+        private void MouseMove(object sender, MouseEventArgs e)
+        {
+            // Every wedge in Wheel.xaml uses this handler, so sender is always a Path.
+            var brush = ((Path)sender).Fill;
+            this.Plate.Fill = brush;
+        }
+    }
+}
