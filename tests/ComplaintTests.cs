@@ -1,4 +1,3 @@
-using System;
 using Okra.IoC;
 using Xunit;
 
