@@ -39,7 +39,7 @@ namespace Okra.View.ColorPicker
             this.Top = y - this.Height / 2;
         }
 
-        private void MouseUp(object sender, MouseButtonEventArgs e)
+        private void WheelMouseUp(object sender, MouseButtonEventArgs e)
         {
             // Takes the brush of the last wedge hovered, or White if no wedge was hovered.
             this.Color = this.Wheel.Plate.Fill;

@@ -15,7 +15,7 @@ namespace Okra.View.ColorPicker
             InitializeComponent();
         }
 
-        private void MouseMove(object sender, MouseEventArgs e)
+        private void WedgeMouseMove(object sender, MouseEventArgs e)
         {
             // Every wedge in Wheel.xaml uses this handler, so sender is always a Path.
             var brush = ((Path)sender).Fill;
