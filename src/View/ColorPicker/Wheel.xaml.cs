@@ -18,8 +18,7 @@ namespace Okra.View.ColorPicker
         private void WedgeMouseMove(object sender, MouseEventArgs e)
         {
             // Every wedge in Wheel.xaml uses this handler, so sender is always a Path.
-            var brush = ((Path)sender).Fill;
-            this.Plate.Fill = brush;
+            this.Plate.Fill = ((Path)sender).Fill;
         }
     }
 }
