@@ -16,7 +16,7 @@ namespace Okra.IoC
         /// <summary>
         /// Needed to rebuild the exception from serialized data.
         /// </summary>
-        protected FriendNotInvitedComplaint(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
+        protected FriendNotInvitedComplaint(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
         public FriendNotInvitedComplaint()
         { }
